@@ -1,0 +1,51 @@
+#pragma warning disable 1591
+
+namespace ForegoundIssueTest.Shell {
+    using System;
+    using System.Windows;
+    using System.Windows.Threading;
+    
+    
+    /// <summary>
+    /// App
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
+    public class App : System.Windows.Application {
+
+        protected override void OnStartup(System.Windows.StartupEventArgs e) {
+            base.OnStartup(e);
+
+            var unityContainer = new Microsoft.Practices.Unity.UnityContainer();
+
+            unityContainer.RegisterInstance<Microsoft.Practices.Unity.IUnityContainer>(unityContainer, new Microsoft.Practices.Unity.ContainerControlledLifetimeManager());
+            unityContainer.RegisterInstance(unityContainer.Resolve<Common.Shared.SkinManager>());
+
+            var bootstrapper = new Common.Shared.Bootstrapper(unityContainer, () =>
+                {
+                    return unityContainer.Resolve<ShellView>();
+                });
+
+            //Boot up
+            bootstrapper.Run();
+
+            unityContainer.Resolve<Common.Shared.SkinManager>().LoadSkinFromConfigurationData();
+            ((System.Windows.Window)bootstrapper.ShellView).Show();
+
+
+            while (!((System.Windows.Window)bootstrapper.ShellView).Activate()) { }
+
+        }
+
+        /// <summary>
+        /// Application Entry Point.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [System.STAThreadAttribute()]
+        public static void Main() {
+            App app = new App();
+            app.Run();
+        }
+    }
+}
+
+#pragma warning restore 1591
