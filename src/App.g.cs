@@ -4,6 +4,7 @@ namespace ForegoundIssueTest.Shell {
     using System;
     using System.Windows;
     using System.Windows.Threading;
+    using Unity;
     
     
     /// <summary>
@@ -15,9 +16,9 @@ namespace ForegoundIssueTest.Shell {
         protected override void OnStartup(System.Windows.StartupEventArgs e) {
             base.OnStartup(e);
 
-            var unityContainer = new Microsoft.Practices.Unity.UnityContainer();
+            var unityContainer = new Unity.UnityContainer();
 
-            unityContainer.RegisterInstance<Microsoft.Practices.Unity.IUnityContainer>(unityContainer, new Microsoft.Practices.Unity.ContainerControlledLifetimeManager());
+            unityContainer.RegisterInstance<Unity.IUnityContainer>(unityContainer, new Unity.Lifetime.ContainerControlledLifetimeManager());
             unityContainer.RegisterInstance(unityContainer.Resolve<Common.Shared.SkinManager>());
 
             var bootstrapper = new Common.Shared.Bootstrapper(unityContainer, () =>
