@@ -33,7 +33,11 @@ namespace ForegoundIssueTest.Shell {
             ((System.Windows.Window)bootstrapper.ShellView).Show();
 
 
-            while (!((System.Windows.Window)bootstrapper.ShellView).Activate()) { }
+            if (!((System.Windows.Window)bootstrapper.ShellView).Activate()) {
+                var activationRetry = new DispatcherTimer { Interval = TimeSpan.FromMilliseconds(100) };
+                activationRetry.Tick += (sender, args) => { if (((System.Windows.Window)bootstrapper.ShellView).Activate()) activationRetry.Stop(); };
+                activationRetry.Start();
+            }
 
         }
 
